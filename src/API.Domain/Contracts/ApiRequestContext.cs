@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using VALNEVIK.AccountRight.API.Core.Base.Interfaces;
 using VALNEVIK.AccountRight.API.Core.Hosting;
 
 namespace VALNEVIK.AccountRight.API.Core.Interfaces.DTOs
