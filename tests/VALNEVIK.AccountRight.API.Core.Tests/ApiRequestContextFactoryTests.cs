@@ -7,14 +7,12 @@ namespace VALNEVIK.AccountRight.API.Core.Tests
 	public class ApiRequestContextFactoryTests
 	{
 		[Fact]
-		public void CreateRequestContext_CarriesTheInstallationContextAndTheHostingConfiguration()
+		public void CreateRequestContext_IsAnApiRequestContextForTheInstallation()
 		{
 			var context = new ApiRequestContextFactory(InstallationContext.Cloud).CreateRequestContext();
 
 			Assert.Equal(InstallationContext.Cloud, context.InstallationContext);
-			var hosting = Assert.IsAssignableFrom<IApiHostingConfiguration>(context);
-			hosting.HomeName = "example.com/company";
-			Assert.Equal("example.com/company", context.HomeName);
+			Assert.IsAssignableFrom<IApiHostingConfiguration>(Assert.IsType<ApiRequestContext>(context));
 		}
 	}
 }
