@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace VALNEVIK.AccountRight.API.Core.Interfaces
 {
-	public static class HuxleDomainTokenExtensions
+	public static class HuxleyDomainTokenExtensions
 	{
 		private static readonly Lazy<Dictionary<HuxleyDomainToken, string>> HuxleyDomainTokenProductVersionMapping = new Lazy
 			<Dictionary<HuxleyDomainToken, string>>(() =>
