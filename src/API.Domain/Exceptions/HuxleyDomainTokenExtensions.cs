@@ -142,8 +142,7 @@ namespace VALNEVIK.AccountRight.API.Core.Interfaces
             {
                 return null; // file based, but not a huxley file-based
             }
-            string s = Enum.GetName(typeof(HuxleyDomainToken), token);
-            return s;
+            return Enum.GetName(typeof(HuxleyDomainToken), token);
         }
 
 		public static IEnumerable<string> GetSupportedModules(this HuxleyDomainToken token)
@@ -154,8 +153,7 @@ namespace VALNEVIK.AccountRight.API.Core.Interfaces
                 yield return "VALNEVIK.AccountRight.API.Adapter.Version1.dll";
             }
 
-            var attributeVersion2 = GetDomainTokenAttribute(token);
-            if (attributeVersion2.ApiVersion == HuxleyDomainTokenSupportedApiVersion.Version2)
+            if (attribute.ApiVersion == HuxleyDomainTokenSupportedApiVersion.Version2)
             {
                 yield return "VALNEVIK.AccountRight.API.Adapter.Version1.dll";
                 yield return "VALNEVIK.AccountRight.API.Adapter.Version2.dll";

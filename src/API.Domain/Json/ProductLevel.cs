@@ -17,8 +17,7 @@ namespace VALNEVIK.AccountRight.API.Core.Interfaces
 			{
 				try
 				{
-					var productLevel = (ProductLevelType)Enum.ToObject(typeof(ProductLevelType), Code);
-					return productLevel;
+					return (ProductLevelType)Enum.ToObject(typeof(ProductLevelType), Code);
 				}
 				catch(Exception exception)
 				{
